@@ -1,0 +1,647 @@
+namespace Dalrivex.GraphicsMill 
+{ 
+	using System; 
+	using System.Reflection; 
+	using System.Runtime.InteropServices; 
+	using System.Collections; 
+	using System.Threading; 
+
+	#region BitmapClass Event Declarations 
+	/// <summary>
+	/// Exposes no class interface to COM, so only the event interfaces this class implements are
+	/// visible.
+	/// </summary>
+	[ClassInterface(ClassInterfaceType.None)]
+	internal sealed class _IBitmapEvents_EventProvider : _IBitmapEvents_Event, IDisposable 
+	{ 
+		// COM Connection Point variables 
+		private UCOMIConnectionPointContainer m_ConnectionPointContainer; 
+		/// <summary>
+		/// Holds one sink helper per subscription. It is null until the first add and becomes null
+		/// again after the last remove.
+		/// </summary>
+		private ArrayList m_aEventSinkHelpers; 
+		private UCOMIConnectionPoint m_ConnectionPoint; 
+
+		// look up IID and get ConnectionPoint 
+		private void Init() 
+		{ 
+			UCOMIConnectionPoint tmp = null; 
+			// Guid(byte[]) reads the first three fields little-endian, so this byte order differs
+			// from the IID's text form.
+			Guid g = new Guid(new byte[] { (byte)(0x5f /*_*/),(byte)(0xfd /*.*/),(byte)(0x0d /*.*/),(byte)(0x9a /*.*/),(byte)(0xe3 /*.*/),(byte)(0xd9 /*.*/),(byte)(0x17 /*.*/),(byte)(0x45 /*E*/),(byte)(0xb1 /*.*/),(byte)(0x6d /*m*/),(byte)(0x80 /*.*/),(byte)(0x06 /*.*/),(byte)(0x5f /*_*/),(byte)(0xcd /*.*/),(byte)(0xda /*.*/),(byte)(0x90 /*.*/) }); 
+
+			// A failing HRESULT surfaces as an exception and leaves m_ConnectionPoint null, so the
+			// next add runs Init again.
+			m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp); 
+			m_ConnectionPoint = (UCOMIConnectionPoint)tmp; 
+			// A new list is made each time the connection point is acquired, because the previous
+			// list was dropped along with it.
+			m_aEventSinkHelpers = new ArrayList(); 
+		} 
+
+		// add new sink methods 
+		public void add_BeforeChange(_IBitmapEvents_BeforeChangeEventHandler newDelegate) 
+		{ 
+			// Every add and remove on this provider takes the same lock, so Init, Advise and list
+			// changes never interleave.
+			Monitor.Enter(this); 
+			try 
+			{
+				if (null == m_ConnectionPoint) 
+				{
+					// The connection point is looked up on the first subscription, and again after
+					// the last one was removed.
+					Init(); 
+				}
+				// Each delegate gets its own sink and its own Advise. Adding the same delegate
+				// twice makes two connections, and each needs its own remove.
+				_IBitmapEvents_SinkHelper newSink = new _IBitmapEvents_SinkHelper(); 
+				int cookie = 0; 
+
+				// If Advise throws, nothing has been added to the list, so no stale cookie is left
+				// behind.
+				m_ConnectionPoint.Advise(newSink, out cookie); 
+				// The cookie is kept so that remove can Unadvise exactly this connection.
+				newSink.m_dwCookie = cookie;
+				newSink.m_BeforeChangeDelegate = newDelegate;
+				m_aEventSinkHelpers.Add(newSink); 
+			}
+			finally 
+			{
+				Monitor.Exit(this); 
+			}
+		} 
+
+		// remove sink methods 
+		public void remove_BeforeChange(_IBitmapEvents_BeforeChangeEventHandler delegateToDelete) 
+		{ 
+			Monitor.Enter(this); 
+			try 
+			{
+				// Count is read once. The break right after RemoveAt keeps the loop from indexing
+				// past the shortened list.
+				int peventSinkHelperssCount	= m_aEventSinkHelpers.Count; 
+				for (int i = 0; i < peventSinkHelperssCount; i++) 
+				{
+					_IBitmapEvents_SinkHelper sinkHelper = ((_IBitmapEvents_SinkHelper)m_aEventSinkHelpers[i]);
+					// Delegate Equals compares target and method, so a new delegate for the same
+					// handler matches. Only the first match is removed. A delegate that was never
+					// added changes nothing.
+					if	(	(null != sinkHelper.m_BeforeChangeDelegate)
+						&&	(sinkHelper.m_BeforeChangeDelegate.Equals(delegateToDelete))
+						)
+					{
+						// The helper leaves the list before Unadvise, so it is gone even if
+						// Unadvise throws.
+						m_aEventSinkHelpers.RemoveAt(i); 
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie); 
+
+						// The count was taken before RemoveAt, so 1 means the list is now empty.
+						// Releasing the RCW and dropping the list makes the next add call Init
+						// again.
+						if (peventSinkHelperssCount == 1) 
+						{ 
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null; 
+							m_aEventSinkHelpers = null; 
+						} 
+						break; 
+					}
+				} 
+			}
+			finally 
+			{
+				Monitor.Exit(this); 
+			}
+		} 
+		// add new sink methods 
+		public void add_AfterChange(_IBitmapEvents_AfterChangeEventHandler newDelegate) 
+		{ 
+			Monitor.Enter(this); 
+			try 
+			{
+				if (null == m_ConnectionPoint) 
+				{
+					Init(); 
+				}
+				// Same scheme as BeforeChange: one sink and one cookie per AfterChange delegate.
+				_IBitmapEvents_SinkHelper newSink = new _IBitmapEvents_SinkHelper(); 
+				int cookie = 0; 
+
+				m_ConnectionPoint.Advise(newSink, out cookie); 
+				newSink.m_dwCookie = cookie;
+				newSink.m_AfterChangeDelegate = newDelegate;
+				m_aEventSinkHelpers.Add(newSink); 
+			}
+			finally 
+			{
+				Monitor.Exit(this); 
+			}
+		} 
+
+		// remove sink methods 
+		public void remove_AfterChange(_IBitmapEvents_AfterChangeEventHandler delegateToDelete) 
+		{ 
+			Monitor.Enter(this); 
+			try 
+			{
+				// Same matching as BeforeChange, but only against m_AfterChangeDelegate. Sinks
+				// made for other events are skipped.
+				int peventSinkHelperssCount	= m_aEventSinkHelpers.Count; 
+				for (int i = 0; i < peventSinkHelperssCount; i++) 
+				{
+					_IBitmapEvents_SinkHelper sinkHelper = ((_IBitmapEvents_SinkHelper)m_aEventSinkHelpers[i]);
+					if	(	(null != sinkHelper.m_AfterChangeDelegate)
+						&&	(sinkHelper.m_AfterChangeDelegate.Equals(delegateToDelete))
+						)
+					{
+						m_aEventSinkHelpers.RemoveAt(i); 
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie); 
+
+						if (peventSinkHelperssCount == 1) 
+						{ 
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null; 
+							m_aEventSinkHelpers = null; 
+						} 
+						break; 
+					}
+				} 
+			}
+			finally 
+			{
+				Monitor.Exit(this); 
+			}
+		} 
+		// add new sink methods 
+		public void add_AfterSave(_IBitmapEvents_AfterSaveEventHandler newDelegate) 
+		{ 
+			Monitor.Enter(this); 
+			try 
+			{
+				if (null == m_ConnectionPoint) 
+				{
+					Init(); 
+				}
+				// One sink and one cookie per AfterSave delegate.
+				_IBitmapEvents_SinkHelper newSink = new _IBitmapEvents_SinkHelper(); 
+				int cookie = 0; 
+
+				m_ConnectionPoint.Advise(newSink, out cookie); 
+				newSink.m_dwCookie = cookie;
+				newSink.m_AfterSaveDelegate = newDelegate;
+				m_aEventSinkHelpers.Add(newSink); 
+			}
+			finally 
+			{
+				Monitor.Exit(this); 
+			}
+		} 
+
+		// remove sink methods 
+		public void remove_AfterSave(_IBitmapEvents_AfterSaveEventHandler delegateToDelete) 
+		{ 
+			Monitor.Enter(this); 
+			try 
+			{
+				// Matches only m_AfterSaveDelegate. Releasing on a count of 1 covers sinks of
+				// every event, since they share the list.
+				int peventSinkHelperssCount	= m_aEventSinkHelpers.Count; 
+				for (int i = 0; i < peventSinkHelperssCount; i++) 
+				{
+					_IBitmapEvents_SinkHelper sinkHelper = ((_IBitmapEvents_SinkHelper)m_aEventSinkHelpers[i]);
+					if	(	(null != sinkHelper.m_AfterSaveDelegate)
+						&&	(sinkHelper.m_AfterSaveDelegate.Equals(delegateToDelete))
+						)
+					{
+						m_aEventSinkHelpers.RemoveAt(i); 
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie); 
+
+						if (peventSinkHelperssCount == 1) 
+						{ 
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null; 
+							m_aEventSinkHelpers = null; 
+						} 
+						break; 
+					}
+				} 
+			}
+			finally 
+			{
+				Monitor.Exit(this); 
+			}
+		} 
+		// add new sink methods 
+		public void add_BeforeSave(_IBitmapEvents_BeforeSaveEventHandler newDelegate) 
+		{ 
+			Monitor.Enter(this); 
+			try 
+			{
+				if (null == m_ConnectionPoint) 
+				{
+					Init(); 
+				}
+				// One sink and one cookie per BeforeSave delegate.
+				_IBitmapEvents_SinkHelper newSink = new _IBitmapEvents_SinkHelper(); 
+				int cookie = 0; 
+
+				m_ConnectionPoint.Advise(newSink, out cookie); 
+				newSink.m_dwCookie = cookie;
+				newSink.m_BeforeSaveDelegate = newDelegate;
+				m_aEventSinkHelpers.Add(newSink); 
+			}
+			finally 
+			{
+				Monitor.Exit(this); 
+			}
+		} 
+
+		// remove sink methods 
+		public void remove_BeforeSave(_IBitmapEvents_BeforeSaveEventHandler delegateToDelete) 
+		{ 
+			Monitor.Enter(this); 
+			try 
+			{
+				// Matches only m_BeforeSaveDelegate. The first equal delegate is removed.
+				int peventSinkHelperssCount	= m_aEventSinkHelpers.Count; 
+				for (int i = 0; i < peventSinkHelperssCount; i++) 
+				{
+					_IBitmapEvents_SinkHelper sinkHelper = ((_IBitmapEvents_SinkHelper)m_aEventSinkHelpers[i]);
+					if	(	(null != sinkHelper.m_BeforeSaveDelegate)
+						&&	(sinkHelper.m_BeforeSaveDelegate.Equals(delegateToDelete))
+						)
+					{
+						m_aEventSinkHelpers.RemoveAt(i); 
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie); 
+
+						if (peventSinkHelperssCount == 1) 
+						{ 
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null; 
+							m_aEventSinkHelpers = null; 
+						} 
+						break; 
+					}
+				} 
+			}
+			finally 
+			{
+				Monitor.Exit(this); 
+			}
+		} 
+		// add new sink methods 
+		public void add_Progress(_IBitmapEvents_ProgressEventHandler newDelegate) 
+		{ 
+			Monitor.Enter(this); 
+			try 
+			{
+				if (null == m_ConnectionPoint) 
+				{
+					Init(); 
+				}
+				// One sink and one cookie per Progress delegate.
+				_IBitmapEvents_SinkHelper newSink = new _IBitmapEvents_SinkHelper(); 
+				int cookie = 0; 
+
+				m_ConnectionPoint.Advise(newSink, out cookie); 
+				newSink.m_dwCookie = cookie;
+				newSink.m_ProgressDelegate = newDelegate;
+				m_aEventSinkHelpers.Add(newSink); 
+			}
+			finally 
+			{
+				Monitor.Exit(this); 
+			}
+		} 
+
+		// remove sink methods 
+		public void remove_Progress(_IBitmapEvents_ProgressEventHandler delegateToDelete) 
+		{ 
+			Monitor.Enter(this); 
+			try 
+			{
+				// Matches only m_ProgressDelegate. The first equal delegate is removed.
+				int peventSinkHelperssCount	= m_aEventSinkHelpers.Count; 
+				for (int i = 0; i < peventSinkHelperssCount; i++) 
+				{
+					_IBitmapEvents_SinkHelper sinkHelper = ((_IBitmapEvents_SinkHelper)m_aEventSinkHelpers[i]);
+					if	(	(null != sinkHelper.m_ProgressDelegate)
+						&&	(sinkHelper.m_ProgressDelegate.Equals(delegateToDelete))
+						)
+					{
+						m_aEventSinkHelpers.RemoveAt(i); 
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie); 
+
+						if (peventSinkHelperssCount == 1) 
+						{ 
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null; 
+							m_aEventSinkHelpers = null; 
+						} 
+						break; 
+					}
+				} 
+			}
+			finally 
+			{
+				Monitor.Exit(this); 
+			}
+		} 
+		// add new sink methods 
+		public void add_ErrorOccured(_IBitmapEvents_ErrorOccuredEventHandler newDelegate) 
+		{ 
+			Monitor.Enter(this); 
+			try 
+			{
+				if (null == m_ConnectionPoint) 
+				{
+					Init(); 
+				}
+				// One sink and one cookie per ErrorOccured delegate.
+				_IBitmapEvents_SinkHelper newSink = new _IBitmapEvents_SinkHelper(); 
+				int cookie = 0; 
+
+				m_ConnectionPoint.Advise(newSink, out cookie); 
+				newSink.m_dwCookie = cookie;
+				newSink.m_ErrorOccuredDelegate = newDelegate;
+				m_aEventSinkHelpers.Add(newSink); 
+			}
+			finally 
+			{
+				Monitor.Exit(this); 
+			}
+		} 
+
+		// remove sink methods 
+		public void remove_ErrorOccured(_IBitmapEvents_ErrorOccuredEventHandler delegateToDelete) 
+		{ 
+			Monitor.Enter(this); 
+			try 
+			{
+				// Matches only m_ErrorOccuredDelegate. The first equal delegate is removed.
+				int peventSinkHelperssCount	= m_aEventSinkHelpers.Count; 
+				for (int i = 0; i < peventSinkHelperssCount; i++) 
+				{
+					_IBitmapEvents_SinkHelper sinkHelper = ((_IBitmapEvents_SinkHelper)m_aEventSinkHelpers[i]);
+					if	(	(null != sinkHelper.m_ErrorOccuredDelegate)
+						&&	(sinkHelper.m_ErrorOccuredDelegate.Equals(delegateToDelete))
+						)
+					{
+						m_aEventSinkHelpers.RemoveAt(i); 
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie); 
+
+						if (peventSinkHelperssCount == 1) 
+						{ 
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null; 
+							m_aEventSinkHelpers = null; 
+						} 
+						break; 
+					}
+				} 
+			}
+			finally 
+			{
+				Monitor.Exit(this); 
+			}
+		} 
+		// add new sink methods 
+		public void add_BeforeLock(_IBitmapEvents_BeforeLockEventHandler newDelegate) 
+		{ 
+			Monitor.Enter(this); 
+			try 
+			{
+				if (null == m_ConnectionPoint) 
+				{
+					Init(); 
+				}
+				// One sink and one cookie per BeforeLock delegate.
+				_IBitmapEvents_SinkHelper newSink = new _IBitmapEvents_SinkHelper(); 
+				int cookie = 0; 
+
+				m_ConnectionPoint.Advise(newSink, out cookie); 
+				newSink.m_dwCookie = cookie;
+				newSink.m_BeforeLockDelegate = newDelegate;
+				m_aEventSinkHelpers.Add(newSink); 
+			}
+			finally 
+			{
+				Monitor.Exit(this); 
+			}
+		} 
+
+		// remove sink methods 
+		public void remove_BeforeLock(_IBitmapEvents_BeforeLockEventHandler delegateToDelete) 
+		{ 
+			Monitor.Enter(this); 
+			try 
+			{
+				// Matches only m_BeforeLockDelegate. The first equal delegate is removed.
+				int peventSinkHelperssCount	= m_aEventSinkHelpers.Count; 
+				for (int i = 0; i < peventSinkHelperssCount; i++) 
+				{
+					_IBitmapEvents_SinkHelper sinkHelper = ((_IBitmapEvents_SinkHelper)m_aEventSinkHelpers[i]);
+					if	(	(null != sinkHelper.m_BeforeLockDelegate)
+						&&	(sinkHelper.m_BeforeLockDelegate.Equals(delegateToDelete))
+						)
+					{
+						m_aEventSinkHelpers.RemoveAt(i); 
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie); 
+
+						if (peventSinkHelperssCount == 1) 
+						{ 
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null; 
+							m_aEventSinkHelpers = null; 
+						} 
+						break; 
+					}
+				} 
+			}
+			finally 
+			{
+				Monitor.Exit(this); 
+			}
+		} 
+		// add new sink methods 
+		public void add_AfterUnlock(_IBitmapEvents_AfterUnlockEventHandler newDelegate) 
+		{ 
+			Monitor.Enter(this); 
+			try 
+			{
+				if (null == m_ConnectionPoint) 
+				{
+					Init(); 
+				}
+				// One sink and one cookie per AfterUnlock delegate.
+				_IBitmapEvents_SinkHelper newSink = new _IBitmapEvents_SinkHelper(); 
+				int cookie = 0; 
+
+				m_ConnectionPoint.Advise(newSink, out cookie); 
+				newSink.m_dwCookie = cookie;
+				newSink.m_AfterUnlockDelegate = newDelegate;
+				m_aEventSinkHelpers.Add(newSink); 
+			}
+			finally 
+			{
+				Monitor.Exit(this); 
+			}
+		} 
+
+		// remove sink methods 
+		public void remove_AfterUnlock(_IBitmapEvents_AfterUnlockEventHandler delegateToDelete) 
+		{ 
+			Monitor.Enter(this); 
+			try 
+			{
+				// Matches only m_AfterUnlockDelegate. The first equal delegate is removed.
+				int peventSinkHelperssCount	= m_aEventSinkHelpers.Count; 
+				for (int i = 0; i < peventSinkHelperssCount; i++) 
+				{
+					_IBitmapEvents_SinkHelper sinkHelper = ((_IBitmapEvents_SinkHelper)m_aEventSinkHelpers[i]);
+					if	(	(null != sinkHelper.m_AfterUnlockDelegate)
+						&&	(sinkHelper.m_AfterUnlockDelegate.Equals(delegateToDelete))
+						)
+					{
+						m_aEventSinkHelpers.RemoveAt(i); 
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie); 
+
+						if (peventSinkHelperssCount == 1) 
+						{ 
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null; 
+							m_aEventSinkHelpers = null; 
+						} 
+						break; 
+					}
+				} 
+			}
+			finally 
+			{
+				Monitor.Exit(this); 
+			}
+		} 
+		// add new sink methods 
+		public void add_Abort(_IBitmapEvents_AbortEventHandler newDelegate) 
+		{ 
+			Monitor.Enter(this); 
+			try 
+			{
+				if (null == m_ConnectionPoint) 
+				{
+					Init(); 
+				}
+				// One sink and one cookie per Abort delegate.
+				_IBitmapEvents_SinkHelper newSink = new _IBitmapEvents_SinkHelper(); 
+				int cookie = 0; 
+
+				m_ConnectionPoint.Advise(newSink, out cookie); 
+				newSink.m_dwCookie = cookie;
+				newSink.m_AbortDelegate = newDelegate;
+				m_aEventSinkHelpers.Add(newSink); 
+			}
+			finally 
+			{
+				Monitor.Exit(this); 
+			}
+		} 
+
+		// remove sink methods 
+		public void remove_Abort(_IBitmapEvents_AbortEventHandler delegateToDelete) 
+		{ 
+			Monitor.Enter(this); 
+			try 
+			{
+				// Matches only m_AbortDelegate. The first equal delegate is removed.
+				int peventSinkHelperssCount	= m_aEventSinkHelpers.Count; 
+				for (int i = 0; i < peventSinkHelperssCount; i++) 
+				{
+					_IBitmapEvents_SinkHelper sinkHelper = ((_IBitmapEvents_SinkHelper)m_aEventSinkHelpers[i]);
+					if	(	(null != sinkHelper.m_AbortDelegate)
+						&&	(sinkHelper.m_AbortDelegate.Equals(delegateToDelete))
+						)
+					{
+						m_aEventSinkHelpers.RemoveAt(i); 
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie); 
+
+						if (peventSinkHelperssCount == 1) 
+						{ 
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null; 
+							m_aEventSinkHelpers = null; 
+						} 
+						break; 
+					}
+				} 
+			}
+			finally 
+			{
+				Monitor.Exit(this); 
+			}
+		} 
+
+		/// <summary>
+		/// The cast fails here if container is not a connection point container. The connection
+		/// point lookup waits until the first add.
+		/// </summary>
+		public _IBitmapEvents_EventProvider(object container) 
+		{ 
+			m_ConnectionPointContainer = (UCOMIConnectionPointContainer) container; 
+		} 
+
+		public void Dispose()
+		{ 
+			this.GetType().GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, null); 
+			// Keeps the GC from running finalization again after Dispose.
+			GC.SuppressFinalize(this); 
+		} 
+	} 
+	#endregion
+
+	#region MetaDataClass Event Declarations 
+	/// <summary>
+	/// Exposes no class interface to COM, so only the implemented event interface is visible.
+	/// </summary>
+	[ClassInterface(ClassInterfaceType.None)]
+	internal sealed class _IMetaDataEvents_EventProvider : _IMetaDataEvents_Event, IDisposable 
+	{ 
+		// COM Connection Point variables 
+		private UCOMIConnectionPointContainer m_ConnectionPointContainer; 
+		/// <summary>
+		/// Holds one sink helper per subscription. It is null until Init runs.
+		/// </summary>
+		private ArrayList m_aEventSinkHelpers; 
+		private UCOMIConnectionPoint m_ConnectionPoint; 
+
+		// look up IID and get ConnectionPoint 
+		private void Init() 
+		{ 
+			UCOMIConnectionPoint tmp = null; 
+			// Guid(byte[]) reads the first three fields little-endian, so this byte order differs
+			// from the IID's text form.
+			Guid g = new Guid(new byte[] { (byte)(0xb6 /*.*/),(byte)(0x82 /*.*/),(byte)(0xad /*.*/),(byte)(0x7a /*z*/),(byte)(0xc1 /*.*/),(byte)(0x86 /*.*/),(byte)(0x16 /*.*/),(byte)(0x47 /*G*/),(byte)(0xa1 /*.*/),(byte)(0x0f /*.*/),(byte)(0xc3 /*.*/),(byte)(0x94 /*.*/),(byte)(0xc5 /*.*/),(byte)(0xf3 /*.*/),(byte)(0x61 /*a*/),(byte)(0xf6 /*.*/) }); 
+
+			// A failing HRESULT surfaces as an exception, and m_ConnectionPoint stays null.
+			m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp); 
+			m_ConnectionPoint = (UCOMIConnectionPoint)tmp; 
+			m_aEventSinkHelpers = new ArrayList(); 
+		} 
+		/// <summary>
+		/// The cast fails here if container is not a connection point container. The lookup itself
+		/// happens in Init.
+		/// </summary>
+		public _IMetaDataEvents_EventProvider(object container) 
+		{ 
+			m_ConnectionPointContainer = (UCOMIConnectionPointContainer) container; 
+		} 
+
+		public void Dispose()
+		{ 
+			this.GetType().GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, null); 
+			GC.SuppressFinalize(this); 
+		} 
+	} 
+	#endregion
+} 
