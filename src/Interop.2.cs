@@ -582,6 +582,54 @@ namespace Dalrivex.GraphicsMill
 			}
 		} 
 
+		// C# takes no add_X method as an event accessor, so each event of _IBitmapEvents_Event is
+		// implemented explicitly and hands on to the add_X and remove_X methods above.
+		event _IBitmapEvents_BeforeChangeEventHandler _IBitmapEvents_Event.BeforeChange
+		{
+			add { add_BeforeChange(value); }
+			remove { remove_BeforeChange(value); }
+		}
+		event _IBitmapEvents_AfterChangeEventHandler _IBitmapEvents_Event.AfterChange
+		{
+			add { add_AfterChange(value); }
+			remove { remove_AfterChange(value); }
+		}
+		event _IBitmapEvents_AfterSaveEventHandler _IBitmapEvents_Event.AfterSave
+		{
+			add { add_AfterSave(value); }
+			remove { remove_AfterSave(value); }
+		}
+		event _IBitmapEvents_BeforeSaveEventHandler _IBitmapEvents_Event.BeforeSave
+		{
+			add { add_BeforeSave(value); }
+			remove { remove_BeforeSave(value); }
+		}
+		event _IBitmapEvents_ProgressEventHandler _IBitmapEvents_Event.Progress
+		{
+			add { add_Progress(value); }
+			remove { remove_Progress(value); }
+		}
+		event _IBitmapEvents_ErrorOccuredEventHandler _IBitmapEvents_Event.ErrorOccured
+		{
+			add { add_ErrorOccured(value); }
+			remove { remove_ErrorOccured(value); }
+		}
+		event _IBitmapEvents_BeforeLockEventHandler _IBitmapEvents_Event.BeforeLock
+		{
+			add { add_BeforeLock(value); }
+			remove { remove_BeforeLock(value); }
+		}
+		event _IBitmapEvents_AfterUnlockEventHandler _IBitmapEvents_Event.AfterUnlock
+		{
+			add { add_AfterUnlock(value); }
+			remove { remove_AfterUnlock(value); }
+		}
+		event _IBitmapEvents_AbortEventHandler _IBitmapEvents_Event.Abort
+		{
+			add { add_Abort(value); }
+			remove { remove_Abort(value); }
+		}
+
 		/// <summary>
 		/// The cast fails here if container is not a connection point container. The connection
 		/// point lookup waits until the first add.

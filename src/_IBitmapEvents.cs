@@ -25,10 +25,11 @@ namespace Dalrivex.GraphicsMill
         [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
         void ErrorOccured([In, MarshalAs(UnmanagedType.BStr)] string errorText, [In] int errorID);
         /// <summary>
-        /// The sink writes blnStop; the name suggests true asks the component to stop.
+        /// The component passes its value of blnStop in and reads it back; the name suggests true
+        /// asks the component to stop.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
-        void Abort([Out] out bool blnStop);
+        void Abort([In, Out] ref bool blnStop);
         /// <summary>
         /// Before and after change events carry the same description and ID pair.
         /// </summary>
@@ -80,5 +81,24 @@ namespace Dalrivex.GraphicsMill
 
 	[ComVisible(false)]
 	public delegate void _IBitmapEvents_AfterUnlockEventHandler();
+
+	/// <summary>
+	/// The events of _IBitmapEvents as .NET events. ComEventInterface tells the runtime which
+	/// provider to create when a handler is added to one of them on a class that implements this.
+	/// </summary>
+	[ComEventInterface(typeof(_IBitmapEvents), typeof(_IBitmapEvents_EventProvider))]
+	[TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+	public interface _IBitmapEvents_Event
+	{
+		event _IBitmapEvents_ProgressEventHandler Progress;
+		event _IBitmapEvents_ErrorOccuredEventHandler ErrorOccured;
+		event _IBitmapEvents_AbortEventHandler Abort;
+		event _IBitmapEvents_BeforeChangeEventHandler BeforeChange;
+		event _IBitmapEvents_AfterChangeEventHandler AfterChange;
+		event _IBitmapEvents_BeforeSaveEventHandler BeforeSave;
+		event _IBitmapEvents_AfterSaveEventHandler AfterSave;
+		event _IBitmapEvents_BeforeLockEventHandler BeforeLock;
+		event _IBitmapEvents_AfterUnlockEventHandler AfterUnlock;
+	}
 
 }
