@@ -639,6 +639,37 @@ namespace Dalrivex.GraphicsMill
 			m_ConnectionPointContainer = (UCOMIConnectionPointContainer) container; 
 		} 
 
+		/// <summary>
+		/// Dispose reaches this by reflection. Under the same lock as add and remove, it unadvises
+		/// every sink still in the list and releases the connection point; nothing may escape, since
+		/// a finalizer must not throw.
+		/// </summary>
+		~_IBitmapEvents_EventProvider()
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (null != m_ConnectionPoint)
+				{
+					foreach (_IBitmapEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					}
+					m_aEventSinkHelpers = null;
+					UCOMIConnectionPoint connectionPoint = m_ConnectionPoint;
+					m_ConnectionPoint = null;
+					Marshal.ReleaseComObject(connectionPoint);
+				}
+			}
+			catch (Exception)
+			{
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
 		public void Dispose()
 		{ 
 			this.GetType().GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, null); 
