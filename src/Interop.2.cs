@@ -655,10 +655,9 @@ namespace Dalrivex.GraphicsMill
 					{
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 					}
-					m_aEventSinkHelpers = null;
-					UCOMIConnectionPoint connectionPoint = m_ConnectionPoint;
+					Marshal.ReleaseComObject(m_ConnectionPoint);
 					m_ConnectionPoint = null;
-					Marshal.ReleaseComObject(connectionPoint);
+					m_aEventSinkHelpers = null;
 				}
 			}
 			catch (Exception)
