@@ -80,8 +80,8 @@ namespace Dalrivex.GraphicsMill
 			try 
 			{
 				// Count is read once. The break right after RemoveAt keeps the loop from indexing
-				// past the shortened list.
-				int peventSinkHelperssCount	= m_aEventSinkHelpers.Count; 
+				// past the shortened list. With no list yet, or none left, nothing is removed.
+				int peventSinkHelperssCount	= (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count; 
 				for (int i = 0; i < peventSinkHelperssCount; i++) 
 				{
 					_IBitmapEvents_SinkHelper sinkHelper = ((_IBitmapEvents_SinkHelper)m_aEventSinkHelpers[i]);
@@ -148,7 +148,7 @@ namespace Dalrivex.GraphicsMill
 			{
 				// Same matching as BeforeChange, but only against m_AfterChangeDelegate. Sinks
 				// made for other events are skipped.
-				int peventSinkHelperssCount	= m_aEventSinkHelpers.Count; 
+				int peventSinkHelperssCount	= (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count; 
 				for (int i = 0; i < peventSinkHelperssCount; i++) 
 				{
 					_IBitmapEvents_SinkHelper sinkHelper = ((_IBitmapEvents_SinkHelper)m_aEventSinkHelpers[i]);
@@ -207,7 +207,7 @@ namespace Dalrivex.GraphicsMill
 			{
 				// Matches only m_AfterSaveDelegate. Releasing on a count of 1 covers sinks of
 				// every event, since they share the list.
-				int peventSinkHelperssCount	= m_aEventSinkHelpers.Count; 
+				int peventSinkHelperssCount	= (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count; 
 				for (int i = 0; i < peventSinkHelperssCount; i++) 
 				{
 					_IBitmapEvents_SinkHelper sinkHelper = ((_IBitmapEvents_SinkHelper)m_aEventSinkHelpers[i]);
@@ -265,7 +265,7 @@ namespace Dalrivex.GraphicsMill
 			try 
 			{
 				// Matches only m_BeforeSaveDelegate. The first equal delegate is removed.
-				int peventSinkHelperssCount	= m_aEventSinkHelpers.Count; 
+				int peventSinkHelperssCount	= (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count; 
 				for (int i = 0; i < peventSinkHelperssCount; i++) 
 				{
 					_IBitmapEvents_SinkHelper sinkHelper = ((_IBitmapEvents_SinkHelper)m_aEventSinkHelpers[i]);
@@ -323,7 +323,7 @@ namespace Dalrivex.GraphicsMill
 			try 
 			{
 				// Matches only m_ProgressDelegate. The first equal delegate is removed.
-				int peventSinkHelperssCount	= m_aEventSinkHelpers.Count; 
+				int peventSinkHelperssCount	= (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count; 
 				for (int i = 0; i < peventSinkHelperssCount; i++) 
 				{
 					_IBitmapEvents_SinkHelper sinkHelper = ((_IBitmapEvents_SinkHelper)m_aEventSinkHelpers[i]);
@@ -381,7 +381,7 @@ namespace Dalrivex.GraphicsMill
 			try 
 			{
 				// Matches only m_ErrorOccuredDelegate. The first equal delegate is removed.
-				int peventSinkHelperssCount	= m_aEventSinkHelpers.Count; 
+				int peventSinkHelperssCount	= (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count; 
 				for (int i = 0; i < peventSinkHelperssCount; i++) 
 				{
 					_IBitmapEvents_SinkHelper sinkHelper = ((_IBitmapEvents_SinkHelper)m_aEventSinkHelpers[i]);
@@ -439,7 +439,7 @@ namespace Dalrivex.GraphicsMill
 			try 
 			{
 				// Matches only m_BeforeLockDelegate. The first equal delegate is removed.
-				int peventSinkHelperssCount	= m_aEventSinkHelpers.Count; 
+				int peventSinkHelperssCount	= (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count; 
 				for (int i = 0; i < peventSinkHelperssCount; i++) 
 				{
 					_IBitmapEvents_SinkHelper sinkHelper = ((_IBitmapEvents_SinkHelper)m_aEventSinkHelpers[i]);
@@ -497,7 +497,7 @@ namespace Dalrivex.GraphicsMill
 			try 
 			{
 				// Matches only m_AfterUnlockDelegate. The first equal delegate is removed.
-				int peventSinkHelperssCount	= m_aEventSinkHelpers.Count; 
+				int peventSinkHelperssCount	= (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count; 
 				for (int i = 0; i < peventSinkHelperssCount; i++) 
 				{
 					_IBitmapEvents_SinkHelper sinkHelper = ((_IBitmapEvents_SinkHelper)m_aEventSinkHelpers[i]);
@@ -555,7 +555,7 @@ namespace Dalrivex.GraphicsMill
 			try 
 			{
 				// Matches only m_AbortDelegate. The first equal delegate is removed.
-				int peventSinkHelperssCount	= m_aEventSinkHelpers.Count; 
+				int peventSinkHelperssCount	= (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count; 
 				for (int i = 0; i < peventSinkHelperssCount; i++) 
 				{
 					_IBitmapEvents_SinkHelper sinkHelper = ((_IBitmapEvents_SinkHelper)m_aEventSinkHelpers[i]);

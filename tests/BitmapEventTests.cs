@@ -45,6 +45,7 @@ namespace Dalrivex.GraphicsMill.Tests
         public void RemovingOneOfTwoHandlersUnadvisesOnlyItsOwnSink()
         {
             _IBitmapEvents_ProgressEventHandler first = Progress("first");
+            events.Progress -= first; // before any add: changes nothing
             events.Progress += first;
             events.Progress += Progress("second");
 
