@@ -364,8 +364,7 @@ namespace Dalrivex.GraphicsMill {
     public abstract class GraphicsMillConstants {
         /// <summary>
         /// Bitmap-change codes start at 1001. The run is not contiguous: 1053 and 1056 are not used
-        /// here, and Skew (1061) comes before Affine (1058). Match the codes one by one, not by
-        /// range.
+        /// here. Match the codes one by one, not by range.
         /// </summary>
         public const int GraphicsMillBitmapChangeLoad = 1001;
         
@@ -475,7 +474,7 @@ namespace Dalrivex.GraphicsMill {
         
         public const int GraphicsMillBitmapChangeCylindrize = 1055;
         
-        public const int GraphicsMillBitmapChangeSkew = 1061;
+        public const int GraphicsMillBitmapChangeSkew = 1057;
         
         public const int GraphicsMillBitmapChangeAffine = 1058;
         
