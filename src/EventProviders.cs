@@ -26,15 +26,13 @@ namespace Dalrivex.GraphicsMill
 		// look up IID and get ConnectionPoint 
 		private void Init() 
 		{ 
-			UCOMIConnectionPoint tmp = null; 
 			// Guid(byte[]) reads the first three fields little-endian, so this byte order differs
 			// from the IID's text form.
-			Guid g = new Guid(new byte[] { (byte)(0x5f /*_*/),(byte)(0xfd /*.*/),(byte)(0x0d /*.*/),(byte)(0x9a /*.*/),(byte)(0xe3 /*.*/),(byte)(0xd9 /*.*/),(byte)(0x17 /*.*/),(byte)(0x45 /*E*/),(byte)(0xb1 /*.*/),(byte)(0x6d /*m*/),(byte)(0x80 /*.*/),(byte)(0x06 /*.*/),(byte)(0x5f /*_*/),(byte)(0xcd /*.*/),(byte)(0xda /*.*/),(byte)(0x90 /*.*/) }); 
+			Guid iid = new Guid(new byte[] { 0x5f /*_*/,0xfd /*.*/,0x0d /*.*/,0x9a /*.*/,0xe3 /*.*/,0xd9 /*.*/,0x17 /*.*/,0x45 /*E*/,0xb1 /*.*/,0x6d /*m*/,0x80 /*.*/,0x06 /*.*/,0x5f /*_*/,0xcd /*.*/,0xda /*.*/,0x90 /*.*/ }); 
 
 			// A failing HRESULT surfaces as an exception and leaves m_ConnectionPoint null, so the
 			// next add runs Init again.
-			m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp); 
-			m_ConnectionPoint = (UCOMIConnectionPoint)tmp; 
+			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint); 
 			// A new list is made each time the connection point is acquired, because the previous
 			// list was dropped along with it.
 			m_aEventSinkHelpers = new ArrayList(); 
@@ -57,13 +55,11 @@ namespace Dalrivex.GraphicsMill
 				// Each delegate gets its own sink and its own Advise. Adding the same delegate
 				// twice makes two connections, and each needs its own remove.
 				_IBitmapEvents_SinkHelper newSink = new _IBitmapEvents_SinkHelper(); 
-				int cookie = 0; 
 
 				// If Advise throws, nothing has been added to the list, so no stale cookie is left
-				// behind.
-				m_ConnectionPoint.Advise(newSink, out cookie); 
-				// The cookie is kept so that remove can Unadvise exactly this connection.
-				newSink.m_dwCookie = cookie;
+				// behind. The cookie is kept in the sink so that remove can Unadvise exactly this
+				// connection.
+				m_ConnectionPoint.Advise(newSink, out newSink.m_dwCookie); 
 				newSink.m_BeforeChangeDelegate = newDelegate;
 				m_aEventSinkHelpers.Add(newSink); 
 			}
@@ -81,8 +77,8 @@ namespace Dalrivex.GraphicsMill
 			{
 				// Count is read once. The break right after RemoveAt keeps the loop from indexing
 				// past the shortened list. With no list yet, or none left, nothing is removed.
-				int peventSinkHelperssCount	= (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count; 
-				for (int i = 0; i < peventSinkHelperssCount; i++) 
+				int sinkHelperCount	= (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count; 
+				for (int i = 0; i < sinkHelperCount; i++) 
 				{
 					_IBitmapEvents_SinkHelper sinkHelper = ((_IBitmapEvents_SinkHelper)m_aEventSinkHelpers[i]);
 					// Delegate Equals compares target and method, so a new delegate for the same
@@ -100,7 +96,7 @@ namespace Dalrivex.GraphicsMill
 						// The count was taken before RemoveAt, so 1 means the list is now empty.
 						// Releasing the RCW and dropping the list makes the next add call Init
 						// again.
-						if (peventSinkHelperssCount == 1) 
+						if (sinkHelperCount == 1) 
 						{ 
 							Marshal.ReleaseComObject(m_ConnectionPoint);
 							m_ConnectionPoint = null; 
@@ -127,10 +123,8 @@ namespace Dalrivex.GraphicsMill
 				}
 				// Same scheme as BeforeChange: one sink and one cookie per AfterChange delegate.
 				_IBitmapEvents_SinkHelper newSink = new _IBitmapEvents_SinkHelper(); 
-				int cookie = 0; 
 
-				m_ConnectionPoint.Advise(newSink, out cookie); 
-				newSink.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(newSink, out newSink.m_dwCookie); 
 				newSink.m_AfterChangeDelegate = newDelegate;
 				m_aEventSinkHelpers.Add(newSink); 
 			}
@@ -148,8 +142,8 @@ namespace Dalrivex.GraphicsMill
 			{
 				// Same matching as BeforeChange, but only against m_AfterChangeDelegate. Sinks
 				// made for other events are skipped.
-				int peventSinkHelperssCount	= (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count; 
-				for (int i = 0; i < peventSinkHelperssCount; i++) 
+				int sinkHelperCount	= (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count; 
+				for (int i = 0; i < sinkHelperCount; i++) 
 				{
 					_IBitmapEvents_SinkHelper sinkHelper = ((_IBitmapEvents_SinkHelper)m_aEventSinkHelpers[i]);
 					if	(	(null != sinkHelper.m_AfterChangeDelegate)
@@ -159,7 +153,7 @@ namespace Dalrivex.GraphicsMill
 						m_aEventSinkHelpers.RemoveAt(i); 
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie); 
 
-						if (peventSinkHelperssCount == 1) 
+						if (sinkHelperCount == 1) 
 						{ 
 							Marshal.ReleaseComObject(m_ConnectionPoint);
 							m_ConnectionPoint = null; 
@@ -186,10 +180,8 @@ namespace Dalrivex.GraphicsMill
 				}
 				// One sink and one cookie per AfterSave delegate.
 				_IBitmapEvents_SinkHelper newSink = new _IBitmapEvents_SinkHelper(); 
-				int cookie = 0; 
 
-				m_ConnectionPoint.Advise(newSink, out cookie); 
-				newSink.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(newSink, out newSink.m_dwCookie); 
 				newSink.m_AfterSaveDelegate = newDelegate;
 				m_aEventSinkHelpers.Add(newSink); 
 			}
@@ -207,8 +199,8 @@ namespace Dalrivex.GraphicsMill
 			{
 				// Matches only m_AfterSaveDelegate. Releasing on a count of 1 covers sinks of
 				// every event, since they share the list.
-				int peventSinkHelperssCount	= (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count; 
-				for (int i = 0; i < peventSinkHelperssCount; i++) 
+				int sinkHelperCount	= (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count; 
+				for (int i = 0; i < sinkHelperCount; i++) 
 				{
 					_IBitmapEvents_SinkHelper sinkHelper = ((_IBitmapEvents_SinkHelper)m_aEventSinkHelpers[i]);
 					if	(	(null != sinkHelper.m_AfterSaveDelegate)
@@ -218,7 +210,7 @@ namespace Dalrivex.GraphicsMill
 						m_aEventSinkHelpers.RemoveAt(i); 
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie); 
 
-						if (peventSinkHelperssCount == 1) 
+						if (sinkHelperCount == 1) 
 						{ 
 							Marshal.ReleaseComObject(m_ConnectionPoint);
 							m_ConnectionPoint = null; 
@@ -245,10 +237,8 @@ namespace Dalrivex.GraphicsMill
 				}
 				// One sink and one cookie per BeforeSave delegate.
 				_IBitmapEvents_SinkHelper newSink = new _IBitmapEvents_SinkHelper(); 
-				int cookie = 0; 
 
-				m_ConnectionPoint.Advise(newSink, out cookie); 
-				newSink.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(newSink, out newSink.m_dwCookie); 
 				newSink.m_BeforeSaveDelegate = newDelegate;
 				m_aEventSinkHelpers.Add(newSink); 
 			}
@@ -265,8 +255,8 @@ namespace Dalrivex.GraphicsMill
 			try 
 			{
 				// Matches only m_BeforeSaveDelegate. The first equal delegate is removed.
-				int peventSinkHelperssCount	= (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count; 
-				for (int i = 0; i < peventSinkHelperssCount; i++) 
+				int sinkHelperCount	= (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count; 
+				for (int i = 0; i < sinkHelperCount; i++) 
 				{
 					_IBitmapEvents_SinkHelper sinkHelper = ((_IBitmapEvents_SinkHelper)m_aEventSinkHelpers[i]);
 					if	(	(null != sinkHelper.m_BeforeSaveDelegate)
@@ -276,7 +266,7 @@ namespace Dalrivex.GraphicsMill
 						m_aEventSinkHelpers.RemoveAt(i); 
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie); 
 
-						if (peventSinkHelperssCount == 1) 
+						if (sinkHelperCount == 1) 
 						{ 
 							Marshal.ReleaseComObject(m_ConnectionPoint);
 							m_ConnectionPoint = null; 
@@ -303,10 +293,8 @@ namespace Dalrivex.GraphicsMill
 				}
 				// One sink and one cookie per Progress delegate.
 				_IBitmapEvents_SinkHelper newSink = new _IBitmapEvents_SinkHelper(); 
-				int cookie = 0; 
 
-				m_ConnectionPoint.Advise(newSink, out cookie); 
-				newSink.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(newSink, out newSink.m_dwCookie); 
 				newSink.m_ProgressDelegate = newDelegate;
 				m_aEventSinkHelpers.Add(newSink); 
 			}
@@ -323,8 +311,8 @@ namespace Dalrivex.GraphicsMill
 			try 
 			{
 				// Matches only m_ProgressDelegate. The first equal delegate is removed.
-				int peventSinkHelperssCount	= (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count; 
-				for (int i = 0; i < peventSinkHelperssCount; i++) 
+				int sinkHelperCount	= (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count; 
+				for (int i = 0; i < sinkHelperCount; i++) 
 				{
 					_IBitmapEvents_SinkHelper sinkHelper = ((_IBitmapEvents_SinkHelper)m_aEventSinkHelpers[i]);
 					if	(	(null != sinkHelper.m_ProgressDelegate)
@@ -334,7 +322,7 @@ namespace Dalrivex.GraphicsMill
 						m_aEventSinkHelpers.RemoveAt(i); 
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie); 
 
-						if (peventSinkHelperssCount == 1) 
+						if (sinkHelperCount == 1) 
 						{ 
 							Marshal.ReleaseComObject(m_ConnectionPoint);
 							m_ConnectionPoint = null; 
@@ -361,10 +349,8 @@ namespace Dalrivex.GraphicsMill
 				}
 				// One sink and one cookie per ErrorOccured delegate.
 				_IBitmapEvents_SinkHelper newSink = new _IBitmapEvents_SinkHelper(); 
-				int cookie = 0; 
 
-				m_ConnectionPoint.Advise(newSink, out cookie); 
-				newSink.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(newSink, out newSink.m_dwCookie); 
 				newSink.m_ErrorOccuredDelegate = newDelegate;
 				m_aEventSinkHelpers.Add(newSink); 
 			}
@@ -381,8 +367,8 @@ namespace Dalrivex.GraphicsMill
 			try 
 			{
 				// Matches only m_ErrorOccuredDelegate. The first equal delegate is removed.
-				int peventSinkHelperssCount	= (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count; 
-				for (int i = 0; i < peventSinkHelperssCount; i++) 
+				int sinkHelperCount	= (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count; 
+				for (int i = 0; i < sinkHelperCount; i++) 
 				{
 					_IBitmapEvents_SinkHelper sinkHelper = ((_IBitmapEvents_SinkHelper)m_aEventSinkHelpers[i]);
 					if	(	(null != sinkHelper.m_ErrorOccuredDelegate)
@@ -392,7 +378,7 @@ namespace Dalrivex.GraphicsMill
 						m_aEventSinkHelpers.RemoveAt(i); 
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie); 
 
-						if (peventSinkHelperssCount == 1) 
+						if (sinkHelperCount == 1) 
 						{ 
 							Marshal.ReleaseComObject(m_ConnectionPoint);
 							m_ConnectionPoint = null; 
@@ -419,10 +405,8 @@ namespace Dalrivex.GraphicsMill
 				}
 				// One sink and one cookie per BeforeLock delegate.
 				_IBitmapEvents_SinkHelper newSink = new _IBitmapEvents_SinkHelper(); 
-				int cookie = 0; 
 
-				m_ConnectionPoint.Advise(newSink, out cookie); 
-				newSink.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(newSink, out newSink.m_dwCookie); 
 				newSink.m_BeforeLockDelegate = newDelegate;
 				m_aEventSinkHelpers.Add(newSink); 
 			}
@@ -439,8 +423,8 @@ namespace Dalrivex.GraphicsMill
 			try 
 			{
 				// Matches only m_BeforeLockDelegate. The first equal delegate is removed.
-				int peventSinkHelperssCount	= (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count; 
-				for (int i = 0; i < peventSinkHelperssCount; i++) 
+				int sinkHelperCount	= (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count; 
+				for (int i = 0; i < sinkHelperCount; i++) 
 				{
 					_IBitmapEvents_SinkHelper sinkHelper = ((_IBitmapEvents_SinkHelper)m_aEventSinkHelpers[i]);
 					if	(	(null != sinkHelper.m_BeforeLockDelegate)
@@ -450,7 +434,7 @@ namespace Dalrivex.GraphicsMill
 						m_aEventSinkHelpers.RemoveAt(i); 
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie); 
 
-						if (peventSinkHelperssCount == 1) 
+						if (sinkHelperCount == 1) 
 						{ 
 							Marshal.ReleaseComObject(m_ConnectionPoint);
 							m_ConnectionPoint = null; 
@@ -477,10 +461,8 @@ namespace Dalrivex.GraphicsMill
 				}
 				// One sink and one cookie per AfterUnlock delegate.
 				_IBitmapEvents_SinkHelper newSink = new _IBitmapEvents_SinkHelper(); 
-				int cookie = 0; 
 
-				m_ConnectionPoint.Advise(newSink, out cookie); 
-				newSink.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(newSink, out newSink.m_dwCookie); 
 				newSink.m_AfterUnlockDelegate = newDelegate;
 				m_aEventSinkHelpers.Add(newSink); 
 			}
@@ -497,8 +479,8 @@ namespace Dalrivex.GraphicsMill
 			try 
 			{
 				// Matches only m_AfterUnlockDelegate. The first equal delegate is removed.
-				int peventSinkHelperssCount	= (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count; 
-				for (int i = 0; i < peventSinkHelperssCount; i++) 
+				int sinkHelperCount	= (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count; 
+				for (int i = 0; i < sinkHelperCount; i++) 
 				{
 					_IBitmapEvents_SinkHelper sinkHelper = ((_IBitmapEvents_SinkHelper)m_aEventSinkHelpers[i]);
 					if	(	(null != sinkHelper.m_AfterUnlockDelegate)
@@ -508,7 +490,7 @@ namespace Dalrivex.GraphicsMill
 						m_aEventSinkHelpers.RemoveAt(i); 
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie); 
 
-						if (peventSinkHelperssCount == 1) 
+						if (sinkHelperCount == 1) 
 						{ 
 							Marshal.ReleaseComObject(m_ConnectionPoint);
 							m_ConnectionPoint = null; 
@@ -535,10 +517,8 @@ namespace Dalrivex.GraphicsMill
 				}
 				// One sink and one cookie per Abort delegate.
 				_IBitmapEvents_SinkHelper newSink = new _IBitmapEvents_SinkHelper(); 
-				int cookie = 0; 
 
-				m_ConnectionPoint.Advise(newSink, out cookie); 
-				newSink.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(newSink, out newSink.m_dwCookie); 
 				newSink.m_AbortDelegate = newDelegate;
 				m_aEventSinkHelpers.Add(newSink); 
 			}
@@ -555,8 +535,8 @@ namespace Dalrivex.GraphicsMill
 			try 
 			{
 				// Matches only m_AbortDelegate. The first equal delegate is removed.
-				int peventSinkHelperssCount	= (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count; 
-				for (int i = 0; i < peventSinkHelperssCount; i++) 
+				int sinkHelperCount	= (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count; 
+				for (int i = 0; i < sinkHelperCount; i++) 
 				{
 					_IBitmapEvents_SinkHelper sinkHelper = ((_IBitmapEvents_SinkHelper)m_aEventSinkHelpers[i]);
 					if	(	(null != sinkHelper.m_AbortDelegate)
@@ -566,7 +546,7 @@ namespace Dalrivex.GraphicsMill
 						m_aEventSinkHelpers.RemoveAt(i); 
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie); 
 
-						if (peventSinkHelperssCount == 1) 
+						if (sinkHelperCount == 1) 
 						{ 
 							Marshal.ReleaseComObject(m_ConnectionPoint);
 							m_ConnectionPoint = null; 
@@ -696,14 +676,12 @@ namespace Dalrivex.GraphicsMill
 		// look up IID and get ConnectionPoint 
 		private void Init() 
 		{ 
-			UCOMIConnectionPoint tmp = null; 
 			// Guid(byte[]) reads the first three fields little-endian, so this byte order differs
 			// from the IID's text form.
-			Guid g = new Guid(new byte[] { (byte)(0xb6 /*.*/),(byte)(0x82 /*.*/),(byte)(0xad /*.*/),(byte)(0x7a /*z*/),(byte)(0xc1 /*.*/),(byte)(0x86 /*.*/),(byte)(0x16 /*.*/),(byte)(0x47 /*G*/),(byte)(0xa1 /*.*/),(byte)(0x0f /*.*/),(byte)(0xc3 /*.*/),(byte)(0x94 /*.*/),(byte)(0xc5 /*.*/),(byte)(0xf3 /*.*/),(byte)(0x61 /*a*/),(byte)(0xf6 /*.*/) }); 
+			Guid iid = new Guid(new byte[] { 0xb6 /*.*/,0x82 /*.*/,0xad /*.*/,0x7a /*z*/,0xc1 /*.*/,0x86 /*.*/,0x16 /*.*/,0x47 /*G*/,0xa1 /*.*/,0x0f /*.*/,0xc3 /*.*/,0x94 /*.*/,0xc5 /*.*/,0xf3 /*.*/,0x61 /*a*/,0xf6 /*.*/ }); 
 
 			// A failing HRESULT surfaces as an exception, and m_ConnectionPoint stays null.
-			m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp); 
-			m_ConnectionPoint = (UCOMIConnectionPoint)tmp; 
+			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint); 
 			m_aEventSinkHelpers = new ArrayList(); 
 		} 
 		/// <summary>
