@@ -64,19 +64,19 @@ namespace Dalrivex.GraphicsMill
         /// <summary>
         /// The string and integer are forwarded unchanged to the handler.
         /// </summary>
-        public void AfterChange(string a, int b)
+        public void AfterChange(string changeDescription, int changeID)
         {
             if (this.m_AfterChangeDelegate != null)
             {
-                this.m_AfterChangeDelegate(a, b);
+                this.m_AfterChangeDelegate(changeDescription, changeID);
             }
         }
 
-        public void BeforeChange(string a, int b)
+        public void BeforeChange(string changeDescription, int changeID)
         {
             if (this.m_BeforeChangeDelegate != null)
             {
-                this.m_BeforeChangeDelegate(a, b);
+                this.m_BeforeChangeDelegate(changeDescription, changeID);
             }
         }
 
@@ -84,27 +84,27 @@ namespace Dalrivex.GraphicsMill
         /// The COM caller's value is handed to the handler as an out argument, so a handler must
         /// assign it before returning. With no handler, the caller's value comes back unchanged.
         /// </summary>
-        public void Abort(ref bool a)
+        public void Abort(ref bool blnStop)
         {
             if (this.m_AbortDelegate != null)
             {
-                this.m_AbortDelegate(out a);
+                this.m_AbortDelegate(out blnStop);
             }
         }
 
-        public void ErrorOccured(string a, int b)
+        public void ErrorOccured(string errorText, int errorID)
         {
             if (this.m_ErrorOccuredDelegate != null)
             {
-                this.m_ErrorOccuredDelegate(a, b);
+                this.m_ErrorOccuredDelegate(errorText, errorID);
             }
         }
 
-        public void Progress(int a, int b)
+        public void Progress(int currentValue, int maxValue)
         {
             if (this.m_ProgressDelegate != null)
             {
-                this.m_ProgressDelegate(a, b);
+                this.m_ProgressDelegate(currentValue, maxValue);
             }
         }
 
