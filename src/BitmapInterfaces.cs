@@ -121,11 +121,10 @@ namespace Dalrivex.GraphicsMill {
     
     /// <summary>
     /// The Guid must match the interface ID the component registers, or casting a component object
-    /// to this interface fails. The value 4160 is 0x1040, which sets the Dual and Dispatchable type
-    /// library flags.
+    /// to this interface fails.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("5FF0AD32-E42D-4DB5-8FAB-3245FAB1CE75")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
     public interface IArtisticEffects {
         
@@ -171,11 +170,10 @@ namespace Dalrivex.GraphicsMill {
     }
     
     /// <summary>
-    /// The value 4288 is 0x10C0: Dual, NonExtensible and Dispatchable. It differs from the 4160 on
-    /// the other interfaces by the NonExtensible bit.
+    /// Unlike the other interfaces in this file, IBitmap is also NonExtensible.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("C5200E3B-BCE0-4D79-AC65-1D319840F8E0")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
     public interface IBitmap {
         
@@ -305,7 +303,7 @@ namespace Dalrivex.GraphicsMill {
     /// Each conversion returns a Bitmap and takes only the settings for that conversion.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("36312B1D-318B-4465-BFE8-740E4C1F71D4")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
     public interface IBitmapData {
         
@@ -339,11 +337,11 @@ namespace Dalrivex.GraphicsMill {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(512)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        Bitmap ConvertTo4bppIndexed([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(DitheringType.DitheringTypeFloydSteinberg)] DitheringType DitheringType, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(((byte)(100)))] byte ditheringIntensity, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(OrderedDitheringType.OrderedDitheringTypeBayer)] OrderedDitheringType OrderedDitheringType, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(((byte)(2)))] byte orderedDitheringDegree, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(0)] int colorCount, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(PaletteType.PaletteTypeAdaptive)] PaletteType PaletteType, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] [System.Runtime.CompilerServices.IDispatchConstantAttribute()] object Palette);
+        Bitmap ConvertTo4bppIndexed([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(DitheringType.DitheringTypeFloydSteinberg)] DitheringType DitheringType, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue((byte)100)] byte ditheringIntensity, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(OrderedDitheringType.OrderedDitheringTypeBayer)] OrderedDitheringType OrderedDitheringType, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue((byte)2)] byte orderedDitheringDegree, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(0)] int colorCount, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(PaletteType.PaletteTypeAdaptive)] PaletteType PaletteType, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] [System.Runtime.CompilerServices.IDispatchConstantAttribute()] object Palette);
         
         [System.Runtime.InteropServices.DispIdAttribute(513)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        Bitmap ConvertTo8bppIndexed([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(DitheringType.DitheringTypeFloydSteinberg)] DitheringType DitheringType, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(((byte)(100)))] byte ditheringIntensity, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(OrderedDitheringType.OrderedDitheringTypeBayer)] OrderedDitheringType OrderedDitheringType, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(((byte)(2)))] byte orderedDitheringDegree, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(0)] int colorCount, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(PaletteType.PaletteTypeAdaptive)] PaletteType PaletteType, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] [System.Runtime.CompilerServices.IDispatchConstantAttribute()] object Palette);
+        Bitmap ConvertTo8bppIndexed([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(DitheringType.DitheringTypeFloydSteinberg)] DitheringType DitheringType, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue((byte)100)] byte ditheringIntensity, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(OrderedDitheringType.OrderedDitheringTypeBayer)] OrderedDitheringType OrderedDitheringType, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue((byte)2)] byte orderedDitheringDegree, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(0)] int colorCount, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(PaletteType.PaletteTypeAdaptive)] PaletteType PaletteType, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] [System.Runtime.CompilerServices.IDispatchConstantAttribute()] object Palette);
         
         /// <summary>
         /// The histogram comes back as a VARIANT. One call covers one channel, so reading several
@@ -366,7 +364,7 @@ namespace Dalrivex.GraphicsMill {
     /// The attribute order differs from the other interfaces, which has no effect. Only the Guid
     /// value and flags matter.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("41E82318-AF8A-4787-A886-AE2ED5D434A7")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IChannels {
