@@ -150,7 +150,7 @@ namespace Dalrivex.GraphicsMill {
         
         [System.Runtime.InteropServices.DispIdAttribute(305)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        Bitmap Buttonize([System.Runtime.InteropServices.InAttribute()] double borderWidth, [System.Runtime.InteropServices.InAttribute()] FadeType borderType = FadeType.FadeTypeLinear, [System.Runtime.InteropServices.InAttribute()] Direction lightDirection = Direction.DirectionUpLeft, [System.Runtime.InteropServices.InAttribute()] bool showHorizontalBorder = true, [System.Runtime.InteropServices.InAttribute()] bool showVerticalBorder = true, [System.Runtime.InteropServices.InAttribute()] int highlightColor = -2894893, [System.Runtime.InteropServices.InAttribute()] int shadowColor = -8355712);
+        Bitmap Buttonize([System.Runtime.InteropServices.InAttribute()] double borderWidth, [System.Runtime.InteropServices.InAttribute()] FadeType borderType = FadeType.FadeTypeLinear, [System.Runtime.InteropServices.InAttribute()] Direction lightDirection = Direction.DirectionUpLeft, [System.Runtime.InteropServices.InAttribute()] bool showHorizontalBorder = true, [System.Runtime.InteropServices.InAttribute()] bool showVerticalBorder = true, [System.Runtime.InteropServices.InAttribute()] int highlightColor = GraphicsMillConstants.ColorLightGray, [System.Runtime.InteropServices.InAttribute()] int shadowColor = GraphicsMillConstants.ColorGray);
         
         [System.Runtime.InteropServices.DispIdAttribute(306)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
