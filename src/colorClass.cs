@@ -51,37 +51,33 @@ namespace Dalrivex.GraphicsMill
         /// </summary>
         [DispId(15)]
         public extern virtual int ArgbToCmyk(int argb);
-        [DispId(0x10)]
+        [DispId(16)]
         public extern virtual int CmykToArgb(int cmyk);
-        [DispId(0x11)]
+        [DispId(17)]
         public extern virtual byte ArgbToGrayscale(int argb);
-        [DispId(0x12)]
+        [DispId(18)]
         public extern virtual double GetHue(int argb);
-        [DispId(0x13)]
+        [DispId(19)]
         public extern virtual double GetSaturation(int argb);
-        /// <summary>
-        /// DispId 20 is decimal and equals 0x14, so the numbering stays contiguous with its hex
-        /// neighbours.
-        /// </summary>
         [DispId(20)]
         public extern virtual double GetLightness(int argb);
-        [DispId(0x15)]
+        [DispId(21)]
         public extern virtual int CreateArgbFromHsl(double hue, double saturation, double lightness);
-        [DispId(0x16)]
+        [DispId(22)]
         public extern virtual byte GetCyan(int cmyk);
-        [DispId(0x17)]
+        [DispId(23)]
         public extern virtual byte GetMagenta(int cmyk);
-        [DispId(0x18)]
+        [DispId(24)]
         public extern virtual byte GetYellow(int cmyk);
-        [DispId(0x19)]
+        [DispId(25)]
         public extern virtual byte GetBlack(int cmyk);
-        [DispId(0x1a)]
+        [DispId(26)]
         public extern virtual int ModifyCyan(int cmyk, byte newCyan);
-        [DispId(0x1b)]
+        [DispId(27)]
         public extern virtual int ModifyMagenta(int cmyk, byte newMagenta);
-        [DispId(0x1c)]
+        [DispId(28)]
         public extern virtual int ModifyYellow(int cmyk, byte newYellow);
-        [DispId(0x1d)]
+        [DispId(29)]
         public extern virtual int ModifyBlack(int cmyk, byte newBlack);
     }
     /// <summary>
