@@ -4,10 +4,10 @@ namespace Dalrivex.GraphicsMill
     using System.Diagnostics.CodeAnalysis;
     
 
-    public enum OvercloakFillMode
+    public enum FillMode
     {
-        OvercloakFillModeAlternate = 0,
-        OvercloakFillModeWinding = 1
+        FillModeAlternate = 0,
+        FillModeWinding = 1
     }
     
 }
